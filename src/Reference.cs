@@ -994,4 +994,38 @@ namespace smartBrokerSuiteIB_V1_Wrapper.ActivityInternalService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityType", Namespace="http://schemas.datacontract.org/2004/07/smartBrokerSuiteIB.Model")]
+    public enum ActivityType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Meeting = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Call = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 2,
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Sector", Namespace="http://schemas.datacontract.org/2004/07/smartBrokerSuiteIB.Model")]
+    [System.SerializableAttribute()]
+    public class Sector : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
 }
